@@ -2,9 +2,9 @@
 #:include src/*.cs
 #:include stubs/*.cs
 #:property Nullable=disable
-// Plays the host: Unity's scene and physics steps, and the SteamVR controller.
+// Plays the host: Unity and the SteamVR controller.
 using System.Reflection;
-new UnityEngine.Rigidbody();
+new UnityEngine.Rigidbody { rotation = new(0, 1, 0, 0) };
 new PlayerHealth();
 var controller = new SteamVR_TrackedObject { index = 1 };
 var thruster = new Thruster { thrust = 50 };

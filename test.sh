@@ -1,3 +1,2 @@
 #!/bin/sh
-# Fails if the aim, force, letting go or speed readout breaks.
-dotnet Example.cs 0,0,1 1,2,2 - | tail -1 | grep -x 'S: 3 <-1, -2, 3>'
+dotnet Example.cs 0,0,1 1,2,2 - | tail -1 | grep -x 'S: 3 <1, -2, -3>'

@@ -39,7 +39,7 @@ public class Thruster : MonoBehaviour {
 					// forward direction in Unity's left-handed space.
 					Vector3 dir_norm = new Vector3(-pose.m2,-pose.m6,pose.m10);
 
-					rb.AddForce(dir_norm * thrust);
+					rb.AddRelativeForce(dir_norm * thrust);
 			}
 
 

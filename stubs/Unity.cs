@@ -1,5 +1,5 @@
 // Stand-ins for Unity and SteamVR: a one-object scene holds every component, the controller set by hand.
-global using Vector3 = System.Numerics.Vector3;
+global using System.Numerics;
 using UnityEngine;
 using Valve.VR;
 static class Vector3Extensions {
@@ -16,8 +16,9 @@ namespace UnityEngine {
 	}
 	public class Rigidbody : MonoBehaviour {
 		public Vector3 velocity;
-		// One physics step of 0.02 s, mass 1.
+		public Quaternion rotation;
 		public void AddForce(Vector3 force) => velocity += force * 0.02f;
+		public void AddRelativeForce(Vector3 force) => AddForce(Vector3.Transform(force, rotation));
 	}
 }
 namespace UnityEngine.UI {
