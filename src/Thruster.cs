@@ -32,8 +32,8 @@ public class Thruster : MonoBehaviour {
 		if (leftIndex != -1 ){
 					// TRIGGER PRESSED?
 
-			ulong grip = SteamVR_Controller.ButtonMask.Trigger;
-			if (SteamVR_Controller.Input(leftIndex).GetPress (grip)){
+			ulong trigger = SteamVR_Controller.ButtonMask.Trigger;
+			if (SteamVR_Controller.Input(leftIndex).GetPress (trigger)){
 					HmdMatrix34_t pose = SteamVR_Controller.Input(leftIndex).GetPose().mDeviceToAbsoluteTracking ;
 					// The third pose column is the device's Z axis; negating x and y gives its
 					// forward direction in Unity's left-handed space.

@@ -1,4 +1,4 @@
-// Stand-ins for Unity and SteamVR: a one-object scene holds every component, the controller set by hand.
+// Stand-ins for Unity and SteamVR: one object holds every component, the controller set by hand.
 global using System.Numerics;
 using UnityEngine;
 using Valve.VR;
